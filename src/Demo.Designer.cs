@@ -25,6 +25,7 @@ namespace MySkin.Demo
             this.sbt_CheckBox = new MySkin.SkinControl.SkinButton();
             this.sbt_RadioBox = new MySkin.SkinControl.SkinButton();
             this.sbt_TimerPicker = new MySkin.SkinControl.SkinButton();
+            this.sbt_GroupBox = new MySkin.SkinControl.SkinButton();
             this.SuspendLayout();
             // 
             // sbt_Button
@@ -197,11 +198,29 @@ namespace MySkin.Demo
             this.sbt_TimerPicker.UseVisualStyleBackColor = false;
             this.sbt_TimerPicker.Click += new System.EventHandler(this.sbt_TimerPicker_Click);
             // 
+            // sbt_GroupBox
+            // 
+            this.sbt_GroupBox.BackBorderDownImage = null;
+            this.sbt_GroupBox.BackBorderImage = null;
+            this.sbt_GroupBox.BackColor = System.Drawing.Color.Transparent;
+            this.sbt_GroupBox.BacklightImage = null;
+            this.sbt_GroupBox.BackLightNum = 5;
+            this.sbt_GroupBox.BacklightRect = new System.Drawing.Rectangle(0, 0, 0, 0);
+            this.sbt_GroupBox.Location = new System.Drawing.Point(254, 130);
+            this.sbt_GroupBox.Name = "sbt_GroupBox";
+            this.sbt_GroupBox.Size = new System.Drawing.Size(75, 23);
+            this.sbt_GroupBox.State = MySkin.SkinClass.State.Normal;
+            this.sbt_GroupBox.TabIndex = 10;
+            this.sbt_GroupBox.Text = "GroupBox";
+            this.sbt_GroupBox.UseVisualStyleBackColor = false;
+            this.sbt_GroupBox.Click += new System.EventHandler(this.sbt_GroupBox_Click);
+            // 
             // Demo
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(523, 380);
+            this.Controls.Add(this.sbt_GroupBox);
             this.Controls.Add(this.sbt_TimerPicker);
             this.Controls.Add(this.sbt_RadioBox);
             this.Controls.Add(this.sbt_CheckBox);
@@ -229,5 +248,6 @@ namespace MySkin.Demo
         private MySkin.SkinControl.SkinButton sbt_CheckBox;
         private MySkin.SkinControl.SkinButton sbt_RadioBox;
         private MySkin.SkinControl.SkinButton sbt_TimerPicker;
+        private MySkin.SkinControl.SkinButton sbt_GroupBox;
     }
 }

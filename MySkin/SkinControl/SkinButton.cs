@@ -104,7 +104,7 @@ namespace MySkin.SkinControl
             else
             {
                 Color top = Color.FromArgb(look == State.Active ? 240 : 200, Color.White);
-                Color bottom = Color.FromArgb(look == State.Active ? 200 : 140, look == State.Disable ? Color.Gray : Color.White);
+                Color bottom = Color.FromArgb(look == State.Active ? 200 : 140, look == State.Disable ? Color.Gray : Color.LightSteelBlue);
                 if (BackColor.A == 255)
                 {
                     top = bottom = BackColor;

@@ -9,7 +9,7 @@ namespace MySkin.SkinControl
     /// 皮肤组合框：可取透明背景，显示 TextContent，右侧的箭头打开下拉框，
     /// 下拉框是 Items 的列表，选中一项即写入 TextContent 并关闭。
     /// </summary>
-    public class SkinComboBox : Control
+    public class SkinComboBox : Control, IMessageFilter
     {
         private const int ArrowWidth = 18;
 
@@ -31,6 +31,7 @@ namespace MySkin.SkinControl
             arrowButton.ImageAlign = ContentAlignment.MiddleCenter;
             arrowButton.Click += (s, e) => ToggleDropDown();
             list.IntegralHeight = false;
+            list.BackColor = Color.White;
             list.SelectedIndexChanged += List_SelectedIndexChanged;
             this.Controls.Add(textBox);
             this.Controls.Add(arrowButton);
@@ -81,11 +82,12 @@ namespace MySkin.SkinControl
         }
 
         /// <summary>
-        /// 准备好下拉框里显示的控件并定好它的大小；组合框的是 Items 的列表。
+        /// 准备好下拉框里显示的控件，用 TextFont 并定好大小；组合框的是 Items 的列表。
         /// </summary>
         protected virtual Control DropDownContent()
         {
             list.SelectedIndex = -1;
+            list.Font = TextFont;
             list.Size = new Size(DropDownWidth, DropDownHeight);
             return list;
         }
@@ -114,13 +116,31 @@ namespace MySkin.SkinControl
             dropDown.ClientSize = content.Size;
             content.Location = Point.Empty;
             dropDown.Controls.Add(content);
-            dropDown.Deactivate += (s, e) => BeginInvoke((Action)CloseDropDown);
             dropDown.FormClosing += (s, e) =>
             {
+                Application.RemoveMessageFilter(this);
                 ((Form)s).Controls.Remove(content);
                 dropDown = null;
             };
+            Application.AddMessageFilter(this);
             dropDown.Show(FindForm());
+        }
+
+        /// <summary>
+        /// 下拉框打开时，在下拉框和箭头以外按下鼠标就关闭下拉框。
+        /// </summary>
+        bool IMessageFilter.PreFilterMessage(ref Message m)
+        {
+            const int WM_LBUTTONDOWN = 0x201, WM_RBUTTONDOWN = 0x204, WM_NCLBUTTONDOWN = 0xA1;
+            if (m.Msg == WM_LBUTTONDOWN || m.Msg == WM_RBUTTONDOWN || m.Msg == WM_NCLBUTTONDOWN)
+            {
+                Control target = Control.FromHandle(m.HWnd);
+                if (target == null || (target.TopLevelControl != dropDown && target != arrowButton))
+                {
+                    CloseDropDown();
+                }
+            }
+            return false;
         }
 
         private void List_SelectedIndexChanged(object sender, EventArgs e)

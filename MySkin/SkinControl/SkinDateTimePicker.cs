@@ -27,6 +27,7 @@ namespace MySkin.SkinControl
         protected override Control DropDownContent()
         {
             DateTime date;
+            calendar.Font = TextFont;
             calendar.SetDate(DateTime.TryParseExact(TextContent, DateFormat, CultureInfo.InvariantCulture, DateTimeStyles.None, out date)
                 ? date : DateTime.Today);
             return calendar;

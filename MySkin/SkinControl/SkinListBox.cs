@@ -5,7 +5,7 @@ using System.Windows.Forms;
 namespace MySkin.SkinControl
 {
     /// <summary>
-    /// 皮肤列表框：自绘奇偶行颜色、选中行和焦点框，用皮肤滚动条盖住系统滚动条。
+    /// 皮肤列表框：自绘奇偶行颜色、选中行和焦点框，用皮肤滚动条盖住列表自己的滚动条。
     /// </summary>
     public class SkinListBox : ListBox
     {
@@ -17,11 +17,8 @@ namespace MySkin.SkinControl
         public SkinListBox()
         {
             this.DrawMode = DrawMode.OwnerDrawFixed;
-            foreach (SkinScrollBar bar in new[] { hScrollBar, vScrollBar })
-            {
-                bar.Visible = false;
-                this.Controls.Add(bar);
-            }
+            hScrollBar.Visible = false;
+            vScrollBar.Visible = false;
             vScrollBar.ValueChanged += (s, e) => TopIndex = vScrollBar.Value;
             hScrollBar.ValueChanged += (s, e) =>
             {
@@ -67,26 +64,42 @@ namespace MySkin.SkinControl
 
         /// <summary>
         /// 行超出列表时显示竖直滚动条；HorizontalScrollbar 且 HorizontalExtent 宽于列表时显示水平滚动条。
+        /// 两个滚动条放在父控件里，盖在列表自己的滚动条上。
         /// </summary>
         private void UpdateScrollBars()
         {
+            if (Parent == null)
+            {
+                return;
+            }
             int barSize = SystemInformation.VerticalScrollBarWidth;
             Size client = ClientSize;
+            Point origin = new Point(Left + (Width - client.Width) / 2, Top + (Height - client.Height) / 2);
             bool needV = Items.Count * ItemHeight > client.Height;
             bool needH = HorizontalScrollbar && HorizontalExtent > client.Width - (needV ? barSize : 0);
             needV = Items.Count * ItemHeight > client.Height - (needH ? barSize : 0);
             int viewWidth = client.Width - (needV ? barSize : 0), viewHeight = client.Height - (needH ? barSize : 0);
             int rows = Math.Max(1, viewHeight / ItemHeight);
-            vScrollBar.Bounds = new Rectangle(client.Width - barSize, 0, barSize, viewHeight);
-            hScrollBar.Bounds = new Rectangle(0, client.Height - barSize, viewWidth, barSize);
+            vScrollBar.Bounds = new Rectangle(origin.X + client.Width - barSize, origin.Y, barSize, viewHeight);
+            hScrollBar.Bounds = new Rectangle(origin.X, origin.Y + client.Height - barSize, viewWidth, barSize);
             vScrollBar.LargeChange = rows;
             vScrollBar.Maximum = needV ? Items.Count - rows : 0;
             hScrollBar.LargeChange = viewWidth;
             hScrollBar.Maximum = needH ? HorizontalExtent - viewWidth : 0;
-            vScrollBar.Visible = needV;
-            hScrollBar.Visible = needH;
-            vScrollBar.BringToFront();
-            hScrollBar.BringToFront();
+            vScrollBar.Visible = needV && Visible;
+            hScrollBar.Visible = needH && Visible;
+        }
+
+        protected override void OnParentChanged(EventArgs e)
+        {
+            base.OnParentChanged(e);
+            if (Parent != null)
+            {
+                Parent.Controls.Add(vScrollBar);
+                Parent.Controls.Add(hScrollBar);
+                vScrollBar.BringToFront();
+                hScrollBar.BringToFront();
+            }
         }
 
         protected override void OnHandleCreated(EventArgs e)
@@ -95,9 +108,9 @@ namespace MySkin.SkinControl
             UpdateScrollBars();
         }
 
-        protected override void OnResize(EventArgs e)
+        protected override void OnLayout(LayoutEventArgs levent)
         {
-            base.OnResize(e);
+            base.OnLayout(levent);
             UpdateScrollBars();
         }
 
@@ -144,7 +157,7 @@ namespace MySkin.SkinControl
             Rectangle text = new Rectangle(e.Bounds.X + 4 - horizontalOffset, e.Bounds.Y,
                 Math.Max(e.Bounds.Width, HorizontalExtent), e.Bounds.Height);
             TextRenderer.DrawText(g, GetItemText(Items[e.Index]), Font, text, ForeColor,
-                TextFormatFlags.VerticalCenter | TextFormatFlags.Left | TextFormatFlags.NoPrefix);
+                TextFormatFlags.VerticalCenter | TextFormatFlags.Left | TextFormatFlags.NoPrefix | TextFormatFlags.SingleLine);
             if (selected)
             {
                 ControlPaint.DrawFocusRectangle(g, e.Bounds);

@@ -51,13 +51,11 @@ namespace MySkin.SkinForm
             Label label = new Label();
             label.BackColor = Color.Transparent;
             label.ForeColor = Color.White;
-            label.AutoSize = true;
-            label.MaximumSize = new Size(TextWidth, 0);
             label.Text = text;
-            label.Location = new Point(66, CaptionHeight + 24);
+            Size textSize = TextRenderer.MeasureText(text, label.Font, new Size(TextWidth, 0), TextFormatFlags.WordBreak);
+            label.Bounds = new Rectangle(new Point(66, CaptionHeight + 24), textSize);
             this.Controls.Add(picture);
             this.Controls.Add(label);
-            Size textSize = label.PreferredSize;
 
             int height = CaptionHeight + 20 + Math.Max(32, textSize.Height + 4) + 20;
             this.ClientSize = new Size(Math.Max(220, 66 + textSize.Width + 20), height + 45);

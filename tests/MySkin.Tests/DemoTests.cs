@@ -23,6 +23,7 @@ namespace MySkin.Tests
         [InlineData("sbt_CheckBox", typeof(CheckBoxDemo))]
         [InlineData("sbt_RadioBox", typeof(RadioBoxDemo))]
         [InlineData("sbt_TimerPicker", typeof(DateTimerPickerDemo))]
+        [InlineData("sbt_GroupBox", typeof(GroupBoxDemo))]
         public void LauncherButtonOpensItsSampleEachClick(string button, Type sample)
         {
             Demo.Demo demo = Ui.Show(new Demo.Demo());
