@@ -21,6 +21,7 @@ namespace MySkin.SkinForm
         private Point dragStart;
         private Point formStart;
         private bool dragging;
+        private Rectangle? restoreBounds;
 
         public SkinBaseForm()
         {
@@ -106,7 +107,7 @@ namespace MySkin.SkinForm
                 {
                     r = CaptionButtonRect(next++);
                     c = new Point(r.X + r.Width / 2, r.Y + r.Height / 2);
-                    if (WindowState == FormWindowState.Maximized)
+                    if (restoreBounds != null)
                     {
                         g.DrawRectangle(glyph, c.X - 5, c.Y - 2, 7, 7);
                         g.DrawRectangle(glyph, c.X - 2, c.Y - 5, 7, 7);
@@ -129,7 +130,7 @@ namespace MySkin.SkinForm
         {
             base.OnMouseDown(e);
             if (e.Button == MouseButtons.Left && e.Y < CaptionHeight && CaptionButtonAt(e.Location) < 0
-                && WindowState == FormWindowState.Normal)
+                && restoreBounds == null)
             {
                 dragging = true;
                 dragStart = Control.MousePosition;
@@ -165,7 +166,10 @@ namespace MySkin.SkinForm
                     Close();
                     break;
                 case 1:
-                    WindowState = WindowState == FormWindowState.Maximized ? FormWindowState.Normal : FormWindowState.Maximized;
+                    // 无边框窗体自己最大化到屏幕工作区，再点一次还原。
+                    Rectangle normal = Bounds;
+                    Bounds = restoreBounds ?? Screen.FromControl(this).WorkingArea;
+                    restoreBounds = restoreBounds == null ? normal : (Rectangle?)null;
                     Invalidate();
                     break;
                 case 2:
