@@ -94,17 +94,19 @@ namespace MySkin.SkinControl
                 }
             }
             int barSize = SystemInformation.VerticalScrollBarWidth;
-            int width = Width - 2 * BorderWidth, height = Height - 2 * BorderWidth;
-            bool needV = autoScroll && bottom > height;
-            bool needH = autoScroll && right > width - (needV ? barSize : 0);
-            needV = autoScroll && bottom > height - (needH ? barSize : 0);
-            int viewWidth = width - (needV ? barSize : 0), viewHeight = height - (needH ? barSize : 0);
-            vScrollBar.Bounds = new Rectangle(Width - BorderWidth - barSize, BorderWidth, barSize, viewHeight);
-            hScrollBar.Bounds = new Rectangle(BorderWidth, Height - BorderWidth - barSize, viewWidth, barSize);
-            vScrollBar.LargeChange = viewHeight;
-            vScrollBar.Maximum = needV ? bottom - viewHeight : 0;
-            hScrollBar.LargeChange = viewWidth;
-            hScrollBar.Maximum = needH ? right - viewWidth : 0;
+            // 可见区在边框以内：右边到 viewRight，下边到 viewBottom。
+            int viewRight = Width - BorderWidth, viewBottom = Height - BorderWidth;
+            bool needV = autoScroll && bottom > viewBottom;
+            bool needH = autoScroll && right > viewRight - (needV ? barSize : 0);
+            needV = autoScroll && bottom > viewBottom - (needH ? barSize : 0);
+            viewRight -= needV ? barSize : 0;
+            viewBottom -= needH ? barSize : 0;
+            vScrollBar.Bounds = new Rectangle(viewRight, BorderWidth, barSize, viewBottom - BorderWidth);
+            hScrollBar.Bounds = new Rectangle(BorderWidth, viewBottom, viewRight - BorderWidth, barSize);
+            vScrollBar.LargeChange = viewBottom - BorderWidth;
+            vScrollBar.Maximum = needV ? bottom - viewBottom : 0;
+            hScrollBar.LargeChange = viewRight - BorderWidth;
+            hScrollBar.Maximum = needH ? right - viewRight : 0;
             vScrollBar.Visible = needV;
             hScrollBar.Visible = needH;
             vScrollBar.BringToFront();
