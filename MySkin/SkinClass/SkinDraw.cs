@@ -41,10 +41,12 @@ namespace MySkin.SkinClass
         }
 
         /// <summary>
-        /// 绘制复选框、单选框：悬停时的背光、左侧的选择框（由 drawGlyph 用底色和线条绘制）和文字，不可用时变灰。
+        /// 绘制复选框、单选框：鼠标悬停时的背光、左侧的选择框（由 drawGlyph 用底色和线条绘制）和文字，不可用时变灰。
         /// </summary>
-        public static void DrawGlyphControl(Graphics g, Control c, Image backlight, bool hover, Action<Graphics, Rectangle, Brush, Pen> drawGlyph)
+        public static void DrawGlyphControl(Graphics g, Control c, Image backlight, Action<Graphics, Rectangle, Brush, Pen> drawGlyph)
         {
+            // 鼠标进出时按钮基类会重绘，这里只需看鼠标是否在控件上。
+            bool hover = c.ClientRectangle.Contains(c.PointToClient(Control.MousePosition));
             g.SmoothingMode = SmoothingMode.AntiAlias;
             Rectangle glyph = new Rectangle(1, (c.Height - GlyphSize) / 2, GlyphSize - 1, GlyphSize - 1);
             if (hover && c.Enabled)

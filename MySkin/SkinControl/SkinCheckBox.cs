@@ -1,4 +1,3 @@
-using System;
 using System.Drawing;
 using System.Windows.Forms;
 using MySkin.SkinClass;
@@ -10,8 +9,6 @@ namespace MySkin.SkinControl
     /// </summary>
     public class SkinCheckBox : CheckBox
     {
-        private bool hover;
-
         public SkinCheckBox()
         {
             this.SetStyle(ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer
@@ -23,24 +20,10 @@ namespace MySkin.SkinControl
         /// </summary>
         public Image BacklightImg { get; set; }
 
-        protected override void OnMouseEnter(EventArgs e)
-        {
-            hover = true;
-            base.OnMouseEnter(e);
-            Invalidate();
-        }
-
-        protected override void OnMouseLeave(EventArgs e)
-        {
-            hover = false;
-            base.OnMouseLeave(e);
-            Invalidate();
-        }
-
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaintBackground(e);
-            SkinDraw.DrawGlyphControl(e.Graphics, this, BacklightImg, hover, (g, box, fill, line) =>
+            SkinDraw.DrawGlyphControl(e.Graphics, this, BacklightImg, (g, box, fill, line) =>
             {
                 g.FillRectangle(fill, box);
                 g.DrawRectangle(line, box);
