@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using MySkin.Demo;
@@ -114,6 +115,8 @@ namespace MySkin.Tests
             using (Bitmap grey = Shot(painted))
             {
                 Assert.Equal(Color.White.ToArgb(), white.GetPixel(plain.Width / 2, plain.Height / 2).ToArgb());
+                int borderRow = Enumerable.Range(0, plain.Height).First(y => white.GetPixel(plain.Width - 20, y).ToArgb() == plain.BorderColor.ToArgb());
+                Assert.NotEqual(plain.BorderColor.ToArgb(), white.GetPixel(12, borderRow).ToArgb());
                 Color top = grey.GetPixel(painted.Width / 2, 30), bottom = grey.GetPixel(painted.Width / 2, painted.Height - 10);
                 Assert.True(top.R > bottom.R && bottom.R >= Color.Gray.R - 2);
                 Assert.Equal(Color.Maroon.ToArgb(), grey.GetPixel(14, 8).ToArgb());
