@@ -133,7 +133,9 @@ namespace MySkin.Demo
                 ll.AutoSize = false;
                 // Wider than the 471-pixel panel, so AutoScroll adds a horizontal scrollbar.
                 ll.Width = 800;
-                ll.Top = y;
+                // The panel moves its labels when it scrolls, so a new one is placed by the scroll offset.
+                ll.Left = -this.skinPanel1.HScrollBar.Value;
+                ll.Top = y - this.skinPanel1.VScrollBar.Value;
                 y += ll.Height;
                 this.skinPanel1.Controls.Add(ll);
             }

@@ -70,11 +70,15 @@ namespace MySkin.Tests
             panel.HScrollBar.Value = panel.HScrollBar.Maximum;
             Assert.Equal(panel.HScrollBar.Top, last.Bottom);
             Assert.Equal(panel.VScrollBar.Left, last.Right);
+            Ui.Click(demo, "skinButton1");
 
             panel.VScrollBar.Value = 0;
             panel.HScrollBar.Value = 0;
             Assert.Equal(0, panel.Controls.OfType<Label>().Min(l => l.Top));
             Assert.Equal(0, last.Left);
+            Label[] labels = panel.Controls.OfType<Label>().OrderBy(l => l.Top).ToArray();
+            Assert.All(labels, l => Assert.Equal(0, l.Left));
+            Assert.All(labels.Zip(labels.Skip(1), (a, b) => b.Top - a.Bottom), gap => Assert.Equal(0, gap));
         }
 
         [Fact]
