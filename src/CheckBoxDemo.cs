@@ -26,7 +26,7 @@ namespace MySkin.Demo
             InitializeComponent();
         }
 
-        private void RadioBoxDemo_Load(object sender, EventArgs e)
+        private void CheckBoxDemo_Load(object sender, EventArgs e)
         {
 
         }
@@ -140,7 +140,7 @@ namespace MySkin.Demo
             this.Controls.Add(this.skinCheckBox1);
             this.Name = "CheckBoxDemo";
             this.Text = "RadioBoxDemo";
-            this.Load += new System.EventHandler(this.RadioBoxDemo_Load);
+            this.Load += new System.EventHandler(this.CheckBoxDemo_Load);
             this.ResumeLayout(false);
             this.PerformLayout();
 

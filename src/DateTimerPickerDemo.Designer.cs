@@ -57,7 +57,7 @@ namespace MySkin.Demo
             this.Controls.Add(this.skinDateTimePicker1);
             this.Name = "DateTimerPickerDemo";
             this.Text = "RadioBoxDemo";
-            this.Load += new System.EventHandler(this.RadioBoxDemo_Load);
+            this.Load += new System.EventHandler(this.DateTimerPickerDemo_Load);
             this.ResumeLayout(false);
 
         }

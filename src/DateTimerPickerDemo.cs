@@ -15,7 +15,7 @@ namespace MySkin.Demo
         /// <summary>
         /// Wired to this form's Load event in the designer file.
         /// </summary>
-        private void RadioBoxDemo_Load(object sender, EventArgs e)
+        private void DateTimerPickerDemo_Load(object sender, EventArgs e)
         {
         }
     }

@@ -20,7 +20,7 @@ namespace MySkin.Demo
             InitializeComponent();
         }
 
-        private void RadioBoxDemo_Load(object sender, EventArgs e)
+        private void GroupBoxDemo_Load(object sender, EventArgs e)
         {
 
         }
@@ -95,7 +95,7 @@ namespace MySkin.Demo
             this.Controls.Add(this.skinGroupBox1);
             this.Name = "GroupBoxDemo";
             this.Text = "RadioBoxDemo";
-            this.Load += new System.EventHandler(this.RadioBoxDemo_Load);
+            this.Load += new System.EventHandler(this.GroupBoxDemo_Load);
             this.ResumeLayout(false);
 
         }
